@@ -985,9 +985,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // tpComment
             // 
+            this.tpComment.Controls.Add(this.dgRemark);
             this.tpComment.Controls.Add(this.ikSplitter1);
             this.tpComment.Controls.Add(this.dgReportComment);
-            this.tpComment.Controls.Add(this.dgRemark);
             this.tpComment.Location = new System.Drawing.Point(4, 22);
             this.tpComment.Name = "tpComment";
             this.tpComment.Size = new System.Drawing.Size(652, 351);
