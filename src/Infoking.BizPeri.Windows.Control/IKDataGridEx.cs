@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+
+namespace Infoking.BizPeri.Windows.Control
+{
+    /// <summary>
+    /// A data grid whose row settings are kept for the code that binds its data.
+    /// </summary>
+    public class IKDataGridEx : DataGrid
+    {
+        /// <summary>
+        /// Gets or sets the member of the row number; kept for the code that binds the data.
+        /// </summary>
+        public string NoMember { get; set; }
+
+        /// <summary>
+        /// Gets or sets the index the rows begin at; kept for the code that binds the data.
+        /// </summary>
+        public int RowBeginIndex { get; set; }
+
+        /// <summary>
+        /// Gets or sets the row header check setting; kept for the code that binds the data.
+        /// </summary>
+        public bool RowHeaderCheck { get; set; }
+
+        /// <summary>
+        /// Gets or sets whether row indexes are shown; kept for the code that binds the data.
+        /// </summary>
+        public bool ShowRowIndex { get; set; }
+    }
+}

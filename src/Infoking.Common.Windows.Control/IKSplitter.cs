@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Infoking.Common.Windows.Control
+{
+    /// <summary>
+    /// A splitter of the common control set; the base holds every member the forms set.
+    /// </summary>
+    public class IKSplitter : Splitter
+    {
+    }
+}
