@@ -10,8 +10,8 @@ namespace Infoking.Common.Windows.Control
     public class IKLabel : Label
     {
         /// <summary>
-        /// Draws Text on one line in ForeColor within the client area, aligned by TextAlign,
-        /// letting a line that overflows the label be clipped instead of dropped.
+        /// Draws Text on one line in ForeColor within the client area, aligned by TextAlign, in
+        /// place of the base's painting, so a line that overflows is clipped, not dropped.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -19,8 +19,8 @@ namespace Infoking.Common.Windows.Control
             using (StringFormat format = new StringFormat(StringFormatFlags.NoWrap))
             using (Brush brush = new SolidBrush(this.ForeColor))
             {
-                // ContentAlignment keeps one bit a place, in rows of four bits: top, middle and
-                // bottom, each left (1), centre (2) and right (4).
+                // ContentAlignment gives each place a bit: one hex digit a row (top, middle,
+                // bottom from the lowest), and in a digit left 1, centre 2, right 4.
                 format.Alignment = (align & 0x444) != 0 ? StringAlignment.Far
                     : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Near;
                 format.LineAlignment = align >= 0x100 ? StringAlignment.Far
