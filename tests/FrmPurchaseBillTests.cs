@@ -106,6 +106,21 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         }
 
         [Fact]
+        public void LeavingTheUnboundProductsGridKeepsTheFormOpen()
+        {
+            using (FrmPurchaseBill form = new FrmPurchaseBill())
+            {
+                form.Show();
+                Find<TabControl>(form, "tbDetail").SelectedIndex = 1;
+
+                form.ActiveControl = Find<IKDataGridEx>(form, "dgProduct");
+                form.ActiveControl = Find<IKTextButton>(form, "tbNo");
+
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
         public void CommentsTabHasRemarkGridAboveReportCommentGrid()
         {
             using (FrmPurchaseBill form = new FrmPurchaseBill())

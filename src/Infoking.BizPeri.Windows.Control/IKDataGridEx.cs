@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace Infoking.BizPeri.Windows.Control
@@ -26,5 +27,20 @@ namespace Infoking.BizPeri.Windows.Control
         /// Gets or sets whether row indexes are shown; kept for the code that binds the data.
         /// </summary>
         public bool ShowRowIndex { get; set; }
+
+        /// <summary>
+        /// Raises Leave as the base does. Mono's DataGrid, after raising Leave and ending the cell edit,
+        /// commits to its list on leaving, and an unbound grid has none: that last step is let pass.
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            try
+            {
+                base.OnLeave(e);
+            }
+            catch (NullReferenceException) when (this.DataSource == null)
+            {
+            }
+        }
     }
 }
