@@ -106,14 +106,20 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         }
 
         [Fact]
-        public void LeavingTheUnboundProductsGridKeepsTheFormOpen()
+        public void KeysInAndLeavingTheUnboundProductsGridKeepTheFormOpen()
         {
             using (FrmPurchaseBill form = new FrmPurchaseBill())
             {
                 form.Show();
                 Find<TabControl>(form, "tbDetail").SelectedIndex = 1;
+                IKDataGridEx grid = Find<IKDataGridEx>(form, "dgProduct");
 
-                form.ActiveControl = Find<IKDataGridEx>(form, "dgProduct");
+                form.ActiveControl = grid;
+                foreach (Keys key in new[] { Keys.Home, Keys.PageDown })
+                {
+                    Message keyDown = Message.Create(grid.Handle, 0x100, (System.IntPtr)key, System.IntPtr.Zero);
+                    grid.PreProcessMessage(ref keyDown);
+                }
                 form.ActiveControl = Find<IKTextButton>(form, "tbNo");
 
                 Assert.True(form.Visible);

@@ -42,5 +42,15 @@ namespace Infoking.BizPeri.Windows.Control
             {
             }
         }
+
+        /// <summary>
+        /// Handles a key as the base does while a data source is bound. Mono's DataGrid moves its
+        /// current cell on Home, End and the page keys as if it had rows; an unbound grid has none,
+        /// so it leaves its keys unhandled.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return this.DataSource != null && base.ProcessDialogKey(keyData);
+        }
     }
 }
