@@ -39,16 +39,16 @@ namespace EvtaDor.BizPeri.Client.WinUI
         /// A DropDownList style limits the choice to the four items added in InitializeComponent.
         /// Code that reads SelectedIndex depends on that order.
         /// </summary>
-        private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbTaxCurrency;
+        private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbTaxType;
         private Infoking.Common.Windows.Control.IKLabel ikLabel5;
         /// <summary>
-        /// This is the "(expected)" caption beside arrivalDate, not a postal code label.
+        /// This is the "(expected)" caption beside arrivalDate.
         /// </summary>
-        private Infoking.Common.Windows.Control.IKLabel lbPostCode;
+        private Infoking.Common.Windows.Control.IKLabel lbExpected;
         /// <summary>
         /// This labels cbLocation, the receiving entry at the top of the basic info tab.
         /// </summary>
-        private Infoking.Common.Windows.Control.IKLabel lbBank;
+        private Infoking.Common.Windows.Control.IKLabel lbLocation;
         /// <summary>
         /// Column styles are added in a fixed order: index, source, bill no., line no., product
         /// no., name, quantity, unit, price, amount, remark. Quantity, price and amount use the F2
@@ -77,13 +77,13 @@ namespace EvtaDor.BizPeri.Client.WinUI
         /// <summary>
         /// This labels txtSum, the amount total.
         /// </summary>
-        private Infoking.Common.Windows.Control.IKLabel lbPayLimit;
+        private Infoking.Common.Windows.Control.IKLabel lbSum;
         private Infoking.BizPeri.Windows.Control.IKDataGridEx dgRemark;
         private Infoking.Common.Windows.Control.IKPanel ikPanel3;
         /// <summary>
         /// This labels timeMake, the order date.
         /// </summary>
-        private Infoking.Common.Windows.Control.IKLabel lbShortName;
+        private Infoking.Common.Windows.Control.IKLabel lbTimeMake;
         private Infoking.Common.Windows.Control.IKLabel lbNo;
         private Infoking.BizPeri.Windows.Control.IKFormToolBar toolBar;
         private Infoking.BizPeri.Windows.Control.IKGradualLabel ikGradualLabel1;
@@ -123,11 +123,11 @@ namespace EvtaDor.BizPeri.Client.WinUI
         private System.Windows.Forms.MenuItem menuItem3;
         private System.Windows.Forms.MenuItem menuItem4;
         private Infoking.Common.Windows.Control.IKSplitter ikSplitter1;
+        private Infoking.BizPeri.Windows.Control.IKComboBoxExText cbPrincipal;
+        private Infoking.BizPeri.Windows.Control.IKComboBoxExText cbLocation;
         /// <summary>
         /// 必需的设计器变量。
         /// </summary>
-        private Infoking.BizPeri.Windows.Control.IKComboBoxExText cbPrincipal;
-        private Infoking.BizPeri.Windows.Control.IKComboBoxExText cbLocation;
         private System.ComponentModel.Container components = null;
 
         /// <summary>
@@ -207,10 +207,10 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel7 = new Infoking.Common.Windows.Control.IKLabel();
             this.cbCurrency = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.ikLabel6 = new Infoking.Common.Windows.Control.IKLabel();
-            this.cbTaxCurrency = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
+            this.cbTaxType = new Infoking.BizPeri.Windows.Control.IKComboBoxEx();
             this.ikLabel5 = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbPostCode = new Infoking.Common.Windows.Control.IKLabel();
-            this.lbBank = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbExpected = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbLocation = new Infoking.Common.Windows.Control.IKLabel();
             this.ikLabel2 = new Infoking.Common.Windows.Control.IKLabel();
             this.refNo = new Infoking.Common.Windows.Control.IKTextBox();
             this.tpProduct = new System.Windows.Forms.TabPage();
@@ -235,7 +235,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtMoneySum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
             this.ikLabel20 = new Infoking.Common.Windows.Control.IKLabel();
             this.txtSum = new Infoking.BizPeri.Windows.Control.IKNumericTextBox();
-            this.lbPayLimit = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbSum = new Infoking.Common.Windows.Control.IKLabel();
             this.tpComment = new System.Windows.Forms.TabPage();
             this.ikSplitter1 = new Infoking.Common.Windows.Control.IKSplitter();
             this.dgReportComment = new Infoking.BizPeri.Windows.Control.IKDataGridEx();
@@ -245,7 +245,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikDataGridTableStyle3 = new Infoking.BizPeri.Windows.Control.IKDataGridTableStyle();
             this.ikDataGridTextBoxColumn13 = new Infoking.BizPeri.Windows.Control.IKDataGridTextBoxColumn();
             this.ikPanel3 = new Infoking.Common.Windows.Control.IKPanel();
-            this.lbShortName = new Infoking.Common.Windows.Control.IKLabel();
+            this.lbTimeMake = new Infoking.Common.Windows.Control.IKLabel();
             this.lbNo = new Infoking.Common.Windows.Control.IKLabel();
             this.txtSupplierShortName = new Infoking.Common.Windows.Control.IKTextBox();
             this.timeMake = new Infoking.Common.Windows.Control.IKDateTimePicker();
@@ -330,10 +330,10 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.tpBasicInfo.Controls.Add(this.ikLabel7);
             this.tpBasicInfo.Controls.Add(this.cbCurrency);
             this.tpBasicInfo.Controls.Add(this.ikLabel6);
-            this.tpBasicInfo.Controls.Add(this.cbTaxCurrency);
+            this.tpBasicInfo.Controls.Add(this.cbTaxType);
             this.tpBasicInfo.Controls.Add(this.ikLabel5);
-            this.tpBasicInfo.Controls.Add(this.lbPostCode);
-            this.tpBasicInfo.Controls.Add(this.lbBank);
+            this.tpBasicInfo.Controls.Add(this.lbExpected);
+            this.tpBasicInfo.Controls.Add(this.lbLocation);
             this.tpBasicInfo.Controls.Add(this.ikLabel2);
             this.tpBasicInfo.Controls.Add(this.refNo);
             this.tpBasicInfo.Location = new System.Drawing.Point(4, 24);
@@ -647,22 +647,22 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel6.Text = "币　别：";
             this.ikLabel6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // cbTaxCurrency
+            // cbTaxType
             // 
-            this.cbTaxCurrency.AllDisplayNoOnly = true;
-            this.cbTaxCurrency.DrawBottomLine = true;
-            this.cbTaxCurrency.DrawMiddleLine = true;
-            this.cbTaxCurrency.DropDownReload = true;
-            this.cbTaxCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTaxCurrency.Items.AddRange(new object[] {
+            this.cbTaxType.AllDisplayNoOnly = true;
+            this.cbTaxType.DrawBottomLine = true;
+            this.cbTaxType.DrawMiddleLine = true;
+            this.cbTaxType.DropDownReload = true;
+            this.cbTaxType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbTaxType.Items.AddRange(new object[] {
 															   "外加",
 															   "内含",
 															   "零税",
 															   "免税"});
-            this.cbTaxCurrency.Location = new System.Drawing.Point(100, 72);
-            this.cbTaxCurrency.Name = "cbTaxCurrency";
-            this.cbTaxCurrency.Size = new System.Drawing.Size(152, 23);
-            this.cbTaxCurrency.TabIndex = 11;
+            this.cbTaxType.Location = new System.Drawing.Point(100, 72);
+            this.cbTaxType.Name = "cbTaxType";
+            this.cbTaxType.Size = new System.Drawing.Size(152, 23);
+            this.cbTaxType.TabIndex = 11;
             // 
             // ikLabel5
             // 
@@ -674,25 +674,25 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikLabel5.Text = "税　别：";
             this.ikLabel5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lbPostCode
+            // lbExpected
             // 
-            this.lbPostCode.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbPostCode.Location = new System.Drawing.Point(232, 44);
-            this.lbPostCode.Name = "lbPostCode";
-            this.lbPostCode.Size = new System.Drawing.Size(68, 16);
-            this.lbPostCode.TabIndex = 9;
-            this.lbPostCode.Text = "（预 计）";
-            this.lbPostCode.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbExpected.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbExpected.Location = new System.Drawing.Point(232, 44);
+            this.lbExpected.Name = "lbExpected";
+            this.lbExpected.Size = new System.Drawing.Size(68, 16);
+            this.lbExpected.TabIndex = 9;
+            this.lbExpected.Text = "（预 计）";
+            this.lbExpected.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // lbBank
+            // lbLocation
             // 
-            this.lbBank.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbBank.Location = new System.Drawing.Point(8, 12);
-            this.lbBank.Name = "lbBank";
-            this.lbBank.Size = new System.Drawing.Size(92, 16);
-            this.lbBank.TabIndex = 0;
-            this.lbBank.Text = "到货入库：";
-            this.lbBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbLocation.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbLocation.Location = new System.Drawing.Point(8, 12);
+            this.lbLocation.Name = "lbLocation";
+            this.lbLocation.Size = new System.Drawing.Size(92, 16);
+            this.lbLocation.TabIndex = 0;
+            this.lbLocation.Text = "到货入库：";
+            this.lbLocation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // ikLabel2
             // 
@@ -875,7 +875,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel4.Controls.Add(this.txtMoneySum);
             this.ikPanel4.Controls.Add(this.ikLabel20);
             this.ikPanel4.Controls.Add(this.txtSum);
-            this.ikPanel4.Controls.Add(this.lbPayLimit);
+            this.ikPanel4.Controls.Add(this.lbSum);
             this.ikPanel4.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.ikPanel4.Location = new System.Drawing.Point(0, 279);
             this.ikPanel4.Name = "ikPanel4";
@@ -973,15 +973,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.txtSum.Text = "0.00";
             this.txtSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbPayLimit
+            // lbSum
             // 
-            this.lbPayLimit.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbPayLimit.Location = new System.Drawing.Point(8, 44);
-            this.lbPayLimit.Name = "lbPayLimit";
-            this.lbPayLimit.Size = new System.Drawing.Size(80, 16);
-            this.lbPayLimit.TabIndex = 6;
-            this.lbPayLimit.Text = "金额总计：";
-            this.lbPayLimit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbSum.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbSum.Location = new System.Drawing.Point(8, 44);
+            this.lbSum.Name = "lbSum";
+            this.lbSum.Size = new System.Drawing.Size(80, 16);
+            this.lbSum.TabIndex = 6;
+            this.lbSum.Text = "金额总计：";
+            this.lbSum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // tpComment
             // 
@@ -1082,7 +1082,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             // 
             // ikPanel3
             // 
-            this.ikPanel3.Controls.Add(this.lbShortName);
+            this.ikPanel3.Controls.Add(this.lbTimeMake);
             this.ikPanel3.Controls.Add(this.lbNo);
             this.ikPanel3.Controls.Add(this.txtSupplierShortName);
             this.ikPanel3.Controls.Add(this.timeMake);
@@ -1095,15 +1095,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikPanel3.Size = new System.Drawing.Size(660, 72);
             this.ikPanel3.TabIndex = 0;
             // 
-            // lbShortName
+            // lbTimeMake
             // 
-            this.lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.lbShortName.Location = new System.Drawing.Point(20, 12);
-            this.lbShortName.Name = "lbShortName";
-            this.lbShortName.Size = new System.Drawing.Size(84, 16);
-            this.lbShortName.TabIndex = 0;
-            this.lbShortName.Text = "制单日期：";
-            this.lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbTimeMake.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.lbTimeMake.Location = new System.Drawing.Point(20, 12);
+            this.lbTimeMake.Name = "lbTimeMake";
+            this.lbTimeMake.Size = new System.Drawing.Size(84, 16);
+            this.lbTimeMake.TabIndex = 0;
+            this.lbTimeMake.Text = "制单日期：";
+            this.lbTimeMake.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // lbNo
             // 

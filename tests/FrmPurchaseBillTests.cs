@@ -69,7 +69,7 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
         {
             using (FrmPurchaseBill form = new FrmPurchaseBill())
             {
-                ComboBox taxTypes = Find<ComboBox>(form, "cbTaxCurrency");
+                ComboBox taxTypes = Find<ComboBox>(form, "cbTaxType");
                 TextBox refNo = Find<TextBox>(form, "refNo");
 
                 Assert.Equal(ComboBoxStyle.DropDownList, taxTypes.DropDownStyle);
